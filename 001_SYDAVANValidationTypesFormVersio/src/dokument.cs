@@ -12,6 +12,22 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class dokument : ValidationSectionBase
 		{
 
+				#region Fields
+						private List<secNazov> _secNazov;
+						private List<secAdresovanieVP> _secAdresovanieVP;
+						private List<secOblastPodania> _secOblastPodania;
+						private List<secDanSubjekt> _secDanSubjekt;
+						private List<secTypPodania> _secTypPodania;
+						private List<secObsah> _secObsah;
+						private List<secDokumentyPodania> _secDokumentyPodania;
+						private List<secPopisPriloh> _secPopisPriloh;
+						private List<secEvidencneCisloSuvisiacehoDOkumentu> _secEvidencneCisloSuvisiacehoDOkumentu;
+						private List<secDruhPrilohy> _secDruhPrilohy;
+						private List<secDatumPodania> _secDatumPodania;
+						private List<secSidlo> _secSidlo;
+						private List<secUdajeSpoplatnenePodanie> _secUdajeSpoplatnenePodanie;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Root of the form: every section is a list that may be null, empty or

@@ -11,6 +11,13 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secAdresa : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valUlica;
+						private string _valPsc;
+						private string _valCislo;
+						private string _valObec;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// All address parts are strings, so a postcode or house number may carry

@@ -11,6 +11,10 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secAdresatDU : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valDanovyUrad;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Free text held as given; the setter neither trims nor checks it, so an

@@ -12,6 +12,11 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secAdresovanieVP : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valOrganFS;
+						private List<secAdresatDU> _secAdresatDU;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Kept as a raw string, so a value that matches no known office still

@@ -11,6 +11,12 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secCena : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valJednokovaCena;
+						private string _lblElektronickePodanie;
+						private string _valOznam;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// The price is text, not a number, so no rounding or currency conversion

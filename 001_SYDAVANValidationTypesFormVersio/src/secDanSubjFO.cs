@@ -12,6 +12,13 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secDanSubjFO : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valObchMenoDanSubjFO;
+						private string _valIcoFO;
+						private string _valDicDanSubjFO;
+						private List<secDoplUdajeFO> _secDoplUdajeFO;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Trade name, company number and tax number are free strings; none is

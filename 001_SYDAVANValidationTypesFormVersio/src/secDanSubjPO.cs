@@ -12,6 +12,13 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secDanSubjPO : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valObchMenoDanSubjPO;
+						private string _valIcoPO;
+						private string _valDicDanSubjPO;
+						private List<secDoplUdajePO> _secDoplUdajePO;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// These mirror the individual taxpayer section's fields, but the setters

@@ -12,6 +12,13 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secDanSubjekt : ValidationSectionBase
 		{
 
+				#region Fields
+						private List<secDanSubjFO> _secDanSubjFO;
+						private string _valFyzickaOsoba;
+						private string _valPravnickaOsoba;
+						private List<secDanSubjPO> _secDanSubjPO;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Both the individual and company lists can be set at once, since nothing

@@ -11,6 +11,10 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secDatumPodania : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valDatumPodania;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// The date stays text; no parsing or culture handling happens in this

@@ -11,6 +11,11 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secDokumentyPodania : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valSposobDoruceniaDokumentu;
+						private string _valPopisDokumentu;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Delivery method and description are set separately; nothing here

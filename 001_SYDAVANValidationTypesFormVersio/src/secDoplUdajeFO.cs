@@ -11,6 +11,15 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secDoplUdajeFO : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valTitulPredDanSubjFO;
+						private string _valMenoDanSubjFO;
+						private string _valRodneCisloDanSubjFO;
+						private string _valPriezvDanSubjFO;
+						private string _valTitulZaDanSubjFO;
+						private string _valDatumNarodeniaDanSubjFO;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Every personal field is a string, including the birth number and birth

@@ -11,6 +11,10 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secDoplUdajePO : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valPravnaFormaDanSubjPO;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// The only field in this section; it is stored unchecked, so an empty or

@@ -11,6 +11,12 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secDruhPrilohy : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valNieJePriloha;
+						private string _valJeSuborDokumentov;
+						private string _valJePriloha;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Three separate string fields with nothing tying them together; several

@@ -11,6 +11,11 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secEvidencneCisloSuvisiacehoDOkumentu : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valEvidencneCisloSuvisiacehoDokumentu;
+						private string _valECSDRok;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// The year is kept apart from the number and as a string, so a year that

@@ -11,6 +11,11 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secIDsluzby : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _ID_sluzby;
+						private string _zoznamNajcastSluzieb;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Both fields are raw strings; the service identifier is not looked up

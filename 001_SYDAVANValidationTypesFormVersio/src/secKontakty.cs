@@ -11,6 +11,11 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secKontakty : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valTelefon;
+						private string _valEmail;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Phone and email are stored unchecked; any format rule lives outside this

@@ -11,6 +11,10 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secNazov : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valNazov;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Stored as a plain string with no check in the setter, so null, empty or

@@ -11,6 +11,11 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secOblastPodania : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valOblastPodania;
+						private string _valAgenda;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Both values are raw strings with no link enforced between them here; any

@@ -11,6 +11,10 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secObsah : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valTextPodania;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// No length limit is applied here, so long or empty text is stored

@@ -12,6 +12,17 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secPomocna : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valVystupSluzby;
+						private string _jednotkovaSumaPomocne;
+						private string _vystupSluzbyPomocne;
+						private string _sadzobnikPomocne;
+						private string _nazovSluzbyPomocne;
+						private List<secPomocna2> _secPomocna2;
+						private List<secCena> _secCena;
+						private string _valTypSluzby;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Helper amounts, tariff and service name are all strings and are never

@@ -11,6 +11,13 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secPomocna2 : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _lblPrRiadok;
+						private string _TypSluzbyPomocne;
+						private string _lblPrRiadok2;
+						private string _valOslobodenie;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// These fields hold labels and helper values next to the exemption value,

@@ -11,6 +11,11 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secPopisPriloh : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valSposobDoruceniaPrilohy;
+						private string _valPopisPrilohy;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Same shape as the document section, but kept as its own type so its

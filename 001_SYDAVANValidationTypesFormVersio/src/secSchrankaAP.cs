@@ -11,6 +11,13 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secSchrankaAP : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _txtSchrankaAP;
+						private string _valSchrankaAP;
+						private string _txtSchrankaSubjektu;
+						private string _valSchrankaSubjektu;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Each mailbox pairs a text field with a value field; nothing here keeps

@@ -12,6 +12,12 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secSidlo : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valStat;
+						private List<secAdresa> _secAdresa;
+						private List<secKontakty> _secKontakty;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// The country is a raw string while address and contacts are lists, and

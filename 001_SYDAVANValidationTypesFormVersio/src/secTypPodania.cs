@@ -11,6 +11,11 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secTypPodania : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valTypPodania;
+						private string _valTypSluzby1;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Both values are raw strings that are not cross-checked, so a service

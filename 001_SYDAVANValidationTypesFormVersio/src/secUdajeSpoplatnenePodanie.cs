@@ -12,6 +12,16 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v583
 		public partial class secUdajeSpoplatnenePodanie : ValidationSectionBase
 		{
 
+				#region Fields
+						private string _valSadzobnikPoplatkov;
+						private string _valNazovSluzby;
+						private string _valDovodOslobodenia;
+						private string _lblPrikaz;
+						private List<secPomocna> _secPomocna;
+						private List<secSchrankaAP> _secSchrankaAP;
+						private List<secIDsluzby> _secIDsluzby;
+				#endregion //Fields
+				
 				#region Properties
 						/// <summary>
 						/// Tariff, service name and exemption reason are stored as given; nothing

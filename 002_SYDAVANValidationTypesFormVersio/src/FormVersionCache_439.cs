@@ -5,14 +5,18 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
 
     // trieda secNazov
     public partial class secNazov : ValidationSectionBase {
+        private string _valNazov;
         public string valNazov { get => _valNazov; set => _valNazov = value; }
     }
     // trieda secAdresatDU
     public partial class secAdresatDU : ValidationSectionBase {
+        private string _valDanovyUrad;
         public string valDanovyUrad { get => _valDanovyUrad; set => _valDanovyUrad = value; }
     }
     // trieda secAdresovanieVP
     public partial class secAdresovanieVP : ValidationSectionBase {
+        private string _valOrganFS;
+        private List<secAdresatDU> _secAdresatDU;
         public string valOrganFS { get => _valOrganFS; set => _valOrganFS = value; }
         /// <summary>
         /// The property has the same name as its element type. C# allows this, but inside these
@@ -23,11 +27,19 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secOblastPodania
     public partial class secOblastPodania : ValidationSectionBase {
+        private string _valOblastPodania;
+        private string _valAgenda;
         public string valOblastPodania { get => _valOblastPodania; set => _valOblastPodania = value; }
         public string valAgenda { get => _valAgenda; set => _valAgenda = value; }
     }
     // trieda secDoplUdajeFO
     public partial class secDoplUdajeFO : ValidationSectionBase {
+        private string _valTitulPredDanSubjFO;
+        private string _valMenoDanSubjFO;
+        private string _valRodneCisloDanSubjFO;
+        private string _valPriezvDanSubjFO;
+        private string _valTitulZaDanSubjFO;
+        private string _valDatumNarodeniaDanSubjFO;
         public string valTitulPredDanSubjFO { get => _valTitulPredDanSubjFO; set => _valTitulPredDanSubjFO = value; }
         public string valMenoDanSubjFO { get => _valMenoDanSubjFO; set => _valMenoDanSubjFO = value; }
         public string valRodneCisloDanSubjFO { get => _valRodneCisloDanSubjFO; set => _valRodneCisloDanSubjFO = value; }
@@ -41,6 +53,10 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secDanSubjFO
     public partial class secDanSubjFO : ValidationSectionBase {
+        private string _valObchMenoDanSubjFO;
+        private string _valIcoFO;
+        private List<secDoplUdajeFO> _secDoplUdajeFO;
+        private string _valDicDanSubjFO;
         public string valObchMenoDanSubjFO { get => _valObchMenoDanSubjFO; set => _valObchMenoDanSubjFO = value; }
         public string valIcoFO { get => _valIcoFO; set => _valIcoFO = value; }
         /// <summary>
@@ -53,10 +69,15 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secDoplUdajePO
     public partial class secDoplUdajePO : ValidationSectionBase {
+        private string _valPravnaFormaDanSubjPO;
         public string valPravnaFormaDanSubjPO { get => _valPravnaFormaDanSubjPO; set => _valPravnaFormaDanSubjPO = value; }
     }
     // trieda secDanSubjPO
     public partial class secDanSubjPO : ValidationSectionBase {
+        private string _valObchMenoDanSubjPO;
+        private string _valIcoPO;
+        private List<secDoplUdajePO> _secDoplUdajePO;
+        private string _valDicDanSubjPO;
         public string valObchMenoDanSubjPO { get => _valObchMenoDanSubjPO; set => _valObchMenoDanSubjPO = value; }
         public string valIcoPO { get => _valIcoPO; set => _valIcoPO = value; }
         public List<secDoplUdajePO> secDoplUdajePO { get => _secDoplUdajePO; set => _secDoplUdajePO = value; }
@@ -64,6 +85,10 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secDanSubjekt
     public partial class secDanSubjekt : ValidationSectionBase {
+        private List<secDanSubjFO> _secDanSubjFO;
+        private string _valFyzickaOsoba;
+        private string _valPravnickaOsoba;
+        private List<secDanSubjPO> _secDanSubjPO;
         /// <summary>
         /// Both the secDanSubjFO and secDanSubjPO lists sit on one section, next to the
         /// valFyzickaOsoba and valPravnickaOsoba values. Nothing in this class stops both lists
@@ -76,25 +101,34 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secTypPodania
     public partial class secTypPodania : ValidationSectionBase {
+        private string _valTypPodania;
+        private string _valTypSluzby;
         public string valTypPodania { get => _valTypPodania; set => _valTypPodania = value; }
         public string valTypSluzby { get => _valTypSluzby; set => _valTypSluzby = value; }
     }
     // trieda secObsah
     public partial class secObsah : ValidationSectionBase {
+        private string _valTextPodania;
         public string valTextPodania { get => _valTextPodania; set => _valTextPodania = value; }
     }
     // trieda secDokumentyPodania
     public partial class secDokumentyPodania : ValidationSectionBase {
+        private string _valSposobDoruceniaDokumentu;
+        private string _valPopisDokumentu;
         public string valSposobDoruceniaDokumentu { get => _valSposobDoruceniaDokumentu; set => _valSposobDoruceniaDokumentu = value; }
         public string valPopisDokumentu { get => _valPopisDokumentu; set => _valPopisDokumentu = value; }
     }
     // trieda secPopisPriloh
     public partial class secPopisPriloh : ValidationSectionBase {
+        private string _valSposobDoruceniaPrilohy;
+        private string _valPopisPrilohy;
         public string valSposobDoruceniaPrilohy { get => _valSposobDoruceniaPrilohy; set => _valSposobDoruceniaPrilohy = value; }
         public string valPopisPrilohy { get => _valPopisPrilohy; set => _valPopisPrilohy = value; }
     }
     // trieda secEvidencneCisloSuvisiacehoDOkumentu
     public partial class secEvidencneCisloSuvisiacehoDOkumentu : ValidationSectionBase {
+        private string _valEvidencneCisloSuvisiacehoDokumentu;
+        private string _valECSDRok;
         public string valEvidencneCisloSuvisiacehoDokumentu { get => _valEvidencneCisloSuvisiacehoDokumentu; set => _valEvidencneCisloSuvisiacehoDokumentu = value; }
         /// <summary>
         /// The year is stored as text separately from the number it belongs to. The two are not
@@ -104,6 +138,9 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secDruhPrilohy
     public partial class secDruhPrilohy : ValidationSectionBase {
+        private string _valNieJePriloha;
+        private string _valJeSuborDokumentov;
+        private string _valJePriloha;
         /// <summary>
         /// These three values are stored independently. The class does not enforce that only one of
         /// them is set.
@@ -114,10 +151,15 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secDatumPodania
     public partial class secDatumPodania : ValidationSectionBase {
+        private string _valDatumPodania;
         public string valDatumPodania { get => _valDatumPodania; set => _valDatumPodania = value; }
     }
     // trieda secAdresa
     public partial class secAdresa : ValidationSectionBase {
+        private string _valUlica;
+        private string _valPsc;
+        private string _valCislo;
+        private string _valObec;
         public string valUlica { get => _valUlica; set => _valUlica = value; }
         /// <summary>
         /// The postcode and the house number are strings, so leading zeros and separators are kept
@@ -129,17 +171,26 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secKontakty
     public partial class secKontakty : ValidationSectionBase {
+        private string _valTelefon;
+        private string _valEmail;
         public string valTelefon { get => _valTelefon; set => _valTelefon = value; }
         public string valEmail { get => _valEmail; set => _valEmail = value; }
     }
     // trieda secSidlo
     public partial class secSidlo : ValidationSectionBase {
+        private string _valStat;
+        private List<secAdresa> _secAdresa;
+        private List<secKontakty> _secKontakty;
         public string valStat { get => _valStat; set => _valStat = value; }
         public List<secAdresa> secAdresa { get => _secAdresa; set => _secAdresa = value; }
         public List<secKontakty> secKontakty { get => _secKontakty; set => _secKontakty = value; }
     }
     // trieda secSchrankaAP
     public partial class secSchrankaAP : ValidationSectionBase {
+        private string _txtSchrankaAP;
+        private string _valElektronickaSchrankaAP;
+        private string _txtSchrankaSubjektu;
+        private string _valSchrankaSubjektu;
         public string txtSchrankaAP { get => _txtSchrankaAP; set => _txtSchrankaAP = value; }
         public string valElektronickaSchrankaAP { get => _valElektronickaSchrankaAP; set => _valElektronickaSchrankaAP = value; }
         public string txtSchrankaSubjektu { get => _txtSchrankaSubjektu; set => _txtSchrankaSubjektu = value; }
@@ -147,6 +198,10 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secPomocna2
     public partial class secPomocna2 : ValidationSectionBase {
+        private string _TypSluzbyPomocne;
+        private string _lblOslobodenie;
+        private string _valOznam;
+        private string _valOslobodenie;
         /// <summary>
         /// This name does not start with val, unlike most others in this class. Keep it exactly as
         /// it is if the rest of the program looks values up by name.
@@ -158,6 +213,12 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secPomocna
     public partial class secPomocna : ValidationSectionBase {
+        private string _valVystupSluzby;
+        private string _jednotkovaSumaPomocne;
+        private string _valJednokovaCena;
+        private string _lblElektronickePodanie;
+        private List<secPomocna2> _secPomocna2;
+        private string _vystupSluzbyPomocne;
         public string valVystupSluzby { get => _valVystupSluzby; set => _valVystupSluzby = value; }
         /// <summary>
         /// Unit amounts and prices are stored as strings, not numbers. No rounding, currency or
@@ -175,6 +236,13 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda secUdajeSpoplatnenePodanie
     public partial class secUdajeSpoplatnenePodanie : ValidationSectionBase {
+        private string _ID_sluzby;
+        private string _valSadzobnikPoplatkov;
+        private string _valNazovSluzby;
+        private string _valDovodOslobodenia;
+        private List<secSchrankaAP> _secSchrankaAP;
+        private string _lbInfoPoplatku;
+        private List<secPomocna> _secPomocna;
         /// <summary>
         /// The underscore in this name belongs to the identifier. Do not rename it to match the
         /// other properties.
@@ -189,6 +257,19 @@ namespace SYDAVAN.ValidationTypes.FormVersion.v439 {
     }
     // trieda dokument
     public partial class dokument : ValidationSectionBase {
+        private List<secNazov> _secNazov;
+        private List<secAdresovanieVP> _secAdresovanieVP;
+        private List<secOblastPodania> _secOblastPodania;
+        private List<secDanSubjekt> _secDanSubjekt;
+        private List<secTypPodania> _secTypPodania;
+        private List<secObsah> _secObsah;
+        private List<secDokumentyPodania> _secDokumentyPodania;
+        private List<secPopisPriloh> _secPopisPriloh;
+        private List<secEvidencneCisloSuvisiacehoDOkumentu> _secEvidencneCisloSuvisiacehoDOkumentu;
+        private List<secDruhPrilohy> _secDruhPrilohy;
+        private List<secDatumPodania> _secDatumPodania;
+        private List<secSidlo> _secSidlo;
+        private List<secUdajeSpoplatnenePodanie> _secUdajeSpoplatnenePodanie;
         public List<secNazov> secNazov { get => _secNazov; set => _secNazov = value; }
         public List<secAdresovanieVP> secAdresovanieVP { get => _secAdresovanieVP; set => _secAdresovanieVP = value; }
         public List<secOblastPodania> secOblastPodania { get => _secOblastPodania; set => _secOblastPodania = value; }
